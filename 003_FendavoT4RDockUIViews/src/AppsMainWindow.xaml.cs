@@ -5,7 +5,6 @@ using Fendavo.T4RDock.UI.ViewModels;
 using Fendavo.T4RDock.UI.Views.Controls;
 using RevitProgressBar = System.Windows.Controls.ProgressBar;
 using Fendavo.T4RDock.Events;
-using Fendavo.T4RDock.Services.Assets;
 using Fendavo.T4RDock.Services;
 using Fendavo.T4RDock.Data.DataProviders;
 using Autodesk.Revit.UI;
@@ -13,9 +12,7 @@ using Fendavo.T4RDock.Services.Logger;
 using Fendavo.T4RDock.Models;
 using Fendavo.DockUtilities;
 using Fendavo.T4RDock.Themes;
-using Fendavo.T4RDock.Events.Args;
 using Fendavo.T4RDock.UI.Views;
-using Fendavo.T4RDock.Activation.Services;
 
 namespace Fendavo.T4RDock.UI.Views
 {

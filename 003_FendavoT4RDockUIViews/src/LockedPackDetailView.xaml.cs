@@ -3,7 +3,6 @@ using Fendavo.T4RDock.Data.Repository.T4RDock;
 using Fendavo.T4RDock.Events;
 using Fendavo.T4RDock.Models;
 using Fendavo.T4RDock.Services;
-using Fendavo.T4RDock.Services.Assets;
 using Fendavo.T4RDock.Services.Logger;
 using Fendavo.T4RDock.UI.ViewModels;
 using Prism.Events;

@@ -4,7 +4,6 @@ using System.Windows.Controls;
 using Fendavo.T4RDock.Data.DataProviders;
 using Fendavo.T4RDock.Events;
 using Fendavo.T4RDock.Services.Logger;
-using Fendavo.T4RDock.UI.Models;
 using Fendavo.T4RDock.UI.ViewModels;
 using Autodesk.Revit.UI;
 using Prism.Events;

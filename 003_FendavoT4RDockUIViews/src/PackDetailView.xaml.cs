@@ -2,7 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using Fendavo.T4RDock.Events;
-using Fendavo.T4RDock.Services.Assets;
 using Fendavo.T4RDock.Services.Logger;
 using Fendavo.T4RDock.UI.ViewModels;
 using Prism.Events;

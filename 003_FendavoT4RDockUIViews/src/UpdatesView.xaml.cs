@@ -2,7 +2,6 @@ using System.Windows;
 using System.Windows.Controls;
 using Fendavo.T4RDock.UI.ViewModels;
 using Fendavo.T4RDock.Events;
-using Fendavo.T4RDock.Services.Assets;
 using Fendavo.T4RDock.Services;
 using Fendavo.T4RDock.Data.DataProviders;
 using Autodesk.Revit.UI;
@@ -10,10 +9,7 @@ using Fendavo.T4RDock.Services.Logger;
 using Fendavo.T4RDock.Models;
 using Fendavo.DockUtilities;
 using Fendavo.T4RDock.Themes;
-using Fendavo.T4RDock.Events.Args;
 using Fendavo.T4RDock.UI.Views;
-using Fendavo.T4RDock.Activation.Services;
-using Fendavo.T4RDock.Events.Args.Activation;
 using RevitProgressBar = System.Windows.Controls.ProgressBar;
 
 namespace Fendavo.T4RDock.UI.Views

@@ -57,9 +57,7 @@ namespace Fendavo.T4RDock.Activation
                 foreach (var item in e.RemovedItems)
                 {
                     var selectedItem = (LicenseListItemModel)item;
-                    // Deselected items are also set to SelectedForRemoval = true, the same as when
-                    // they are selected.
-                    selectedItem.SelectedForRemoval = true;
+                    selectedItem.SelectedForRemoval = false;
                     SelectedItems.Remove(selectedItem);
                 }
             }

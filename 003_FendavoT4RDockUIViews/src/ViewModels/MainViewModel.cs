@@ -1,0 +1,6 @@
+namespace Fendavo.T4RDock.UI.ViewModels
+{
+    public class MainViewModel
+    {
+    }
+}

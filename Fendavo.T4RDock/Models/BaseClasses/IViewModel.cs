@@ -1,0 +1,6 @@
+namespace Fendavo.T4RDock.Models.BaseClasses
+{
+    public interface IViewModel
+    {
+    }
+}
