@@ -55,7 +55,7 @@ namespace Fendavo.T4RDock.Themes
         /// <summary>
         /// Keep the trailing slash; the vendor code is appended straight after it.
         /// </summary>
-        private static String AppStoreSourceUrl = "http://api.vendorstore.example/public/vendors/";
+        private static String AppStoreSourceUrl = "https://api.vendorstore.example/public/vendors/";
         public static String SupportRequestUrl = "http://support-portal.example/v1/products/dock/support";
         private static String AppStorePublic = "https://api.vendorstore.example/public/vendors/";
     }

@@ -31,7 +31,7 @@ namespace Tallenex.DrareDex.Themes
         /// Static field initializers run before any static method can be called, so the getters
         /// above already see this base.
         /// </summary>
-        private static string AppStoreSourceUrl = "http://api.vendorstore.example/public/vendors/";
+        private static string AppStoreSourceUrl = "https://api.vendorstore.example/public/vendors/";
 
         public static string GetMaintenanceDatesUrl()
         {

@@ -6,6 +6,7 @@ using System.Windows.Media;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.Windows.Interop;
+using System.Runtime.InteropServices;
 using Color = System.Drawing.Color;
 using PixelFormat = System.Drawing.Imaging.PixelFormat;
 
@@ -14,6 +15,9 @@ namespace Fendavo.Common.Extensions
 {
     public static class BitmapExtensions
     {
+        [DllImport("gdi32.dll")]
+        private static extern bool DeleteObject(IntPtr hObject);
+
         public static BitmapSource ToSource(this Bitmap image)
         {
             var handle = image.GetHbitmap();
@@ -23,6 +27,8 @@ namespace Fendavo.Common.Extensions
                     IntPtr.Zero,
                     System.Windows.Int32Rect.Empty,
                     BitmapSizeOptions.FromEmptyOptions());
+            // The source holds a copy of the pixels, so the GDI bitmap is freed here.
+            DeleteObject(handle);
 
             return newSource;
         }

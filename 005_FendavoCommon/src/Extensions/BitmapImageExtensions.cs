@@ -18,7 +18,7 @@ namespace Fendavo.Common.Extensions
                     BitmapEncoder enc = new PngBitmapEncoder();
                     enc.Frames.Add(BitmapFrame.Create(source));
                     enc.Save(outStream);
-                    System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(outStream);
+                    using System.Drawing.Bitmap bitmap = new System.Drawing.Bitmap(outStream);
 
                     // The copy detaches the image from outStream, which is disposed on return. A
                     // bitmap read from a stream needs that stream kept open.
